@@ -9,8 +9,8 @@ namespace TorvaNo
         /// Keyed by image URL so an avatar already downloaded is reused instead of fetched again;
         /// entries are never removed here, so the cache grows for the whole session.
         /// </summary>
-        public static System.Collections.Generic.Dictionary<string, UnityEngine.Sprite> dicHeadPortrait = new System.Collections.Generic.Dictionary<string, Sprite>();//用一个字典来记录当前下载过的头像
-        public static System.Collections.Generic.Dictionary<string, UnityEngine.Sprite> dicThumbnailUrl = new System.Collections.Generic.Dictionary<string, Sprite>();//用一个字典来记录当前下载过的缩略图
+        public static Dictionary<string, Sprite> dicHeadPortrait = new Dictionary<string, Sprite>();//用一个字典来记录当前下载过的头像
+        public static Dictionary<string, Sprite> dicThumbnailUrl = new Dictionary<string, Sprite>();//用一个字典来记录当前下载过的缩略图
 
 
         public static string parameterValue;
