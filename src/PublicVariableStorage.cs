@@ -43,12 +43,12 @@ namespace TorvaNo
 
     }
 
+    /// <summary>
+    /// Chooses where leaving the VR scenes goes: back to the main VR scene or out to the
+    /// Android host page.
+    /// </summary>
     public enum SceneMode
     {
-        /// <summary>
-        /// Chooses where leaving the VR scenes goes: back to the main VR scene or out to the
-        /// Android host page.
-        /// </summary>
         ReturnToVRMainScene,    //回VR工程场景
         ReturnToAndroidInterface    //回Android壳页面
     }
